@@ -19,16 +19,14 @@ namespace testApp12_VB {
             System.Data.DataTable dt = new System.Data.DataTable();
             // Create IDColumn
             if ((dt.Columns.Count <= 0)) {
-                System.Data.DataColumn idColumn = new System.Data.DataColumn();
-                idColumn.DataType = System.Type.GetType("System.Int32");
-                System.Data.DataColumn column = idColumn;
+                System.Data.DataColumn column = new System.Data.DataColumn();
+                column.DataType = System.Type.GetType("System.Int32");
                 column.AutoIncrement = true;
                 column.AutoIncrementSeed = 1;
                 column.ReadOnly = true;
                 column.Unique = true;
                 column.ColumnName = "Auto_ID";
-                column = null;
-                dt.Columns.Add(idColumn);
+                dt.Columns.Add(column);
                 dt.Columns.Add("tType", typeof(string));
                 dt.Columns.Add("Expression", typeof(string));
                 System.Data.DataRow dr = dt.NewRow();
