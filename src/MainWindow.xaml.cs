@@ -18,7 +18,7 @@ namespace testApp12_VB {
         public object BindData() {
             System.Data.DataTable dt = new System.Data.DataTable();
             // Create IDColumn
-            if ((dt.Columns.Count <= 0)) {
+            if (dt.Columns.Count <= 0) {
                 System.Data.DataColumn column = new System.Data.DataColumn();
                 column.DataType = System.Type.GetType("System.Int32");
                 column.AutoIncrement = true;
